@@ -67,7 +67,7 @@ namespace text_encrypter.My
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute(), global::System.Runtime.CompilerServices.CompilerGeneratedAttribute(), global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         private static void AutoSaveSettings(global::System.Object sender, global::System.EventArgs e)
         {
-            if ((My.MyProject.Application.SaveMySettingsOnExit == true))
+            if (My.MyProject.Application.SaveMySettingsOnExit)
             {
                 My.MySettingsProperty.Settings.Save();
             }
@@ -77,22 +77,15 @@ namespace text_encrypter.My
         {
             get
             {
-                if ((addedHandler == false))
+                if (!addedHandler)
                 {
-                    object obj = addedHandlerLockObject;
-                    global::Microsoft.VisualBasic.CompilerServices.ObjectFlowControl.CheckForSyncLockOnValueType(obj);
-                    global::System.Threading.Monitor.Enter(obj);
-                    try
+                    lock (addedHandlerLockObject)
                     {
-                        if ((addedHandler == false))
+                        if (!addedHandler)
                         {
                             My.MyProject.Application.Shutdown += new global::Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(AutoSaveSettings);
                             addedHandler = true;
                         }
-                    }
-                    finally
-                    {
-                        global::System.Threading.Monitor.Exit(obj);
                     }
                 }
                 return defaultInstance;
