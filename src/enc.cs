@@ -11,7 +11,7 @@ namespace text_encrypter
             System.Text.StringBuilder result = new System.Text.StringBuilder();
             for (int i = 0; i < text.Length; i++)
             {
-                result.Append(((int)(text[i] ^ key[i % key.Length])).ToString("X4"));
+                result.Append((text[i] ^ key[i % key.Length]).ToString("X4"));
             }
             return result.ToString();
         }
